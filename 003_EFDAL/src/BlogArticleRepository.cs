@@ -1,0 +1,8 @@
+using EF.Model;
+
+namespace EF.DAL
+{
+    public class BlogArticleRepository : Repository<BlogArticle>
+    {
+    }
+}
